@@ -12,19 +12,19 @@ public class AdScene : MonoBehaviour
     {
         // Ask only when no consent was stored; otherwise loading begins at once.
         if (!Advertisements.Instance.UserConsentWasSet()) panelQ.SetActive(true);
-        else { panelQ.SetActive(false); StartCoroutine(Stopppp()); }
+        else { panelQ.SetActive(false); StartCoroutine(Loading()); }
     }
     public void Random()
     {
         Advertisements.Instance.SetUserConsent(false);
-        panelQ.SetActive(false); StartCoroutine(Stopppp());
+        panelQ.SetActive(false); StartCoroutine(Loading());
     }
     public void Relevant()
     {
         Advertisements.Instance.SetUserConsent(true);
-        panelQ.SetActive(false); StartCoroutine(Stopppp());
+        panelQ.SetActive(false); StartCoroutine(Loading());
     }
-    IEnumerator Stopppp()
+    IEnumerator Loading()
     {
         rB.SetActive(true);
         // Only a stored "adoff" of exactly 4 skips initialising ads; an unset key reads as 0, so
